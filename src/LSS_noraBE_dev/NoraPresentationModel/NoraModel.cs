@@ -5,6 +5,9 @@ namespace Ixtelin.Synapse3.Model
 {
 	public partial class NoraModel : ObservableObjectModel
 	{
+		private NoraProfileModel selectedProfile;
+		private ObservableCollection<NoraProfileModel> getProfileList;
+
 		public NoraProfileModel SelectedProfile
 		{
 			get

@@ -5,6 +5,12 @@ namespace Ixtelin.Synapse3.Model
 {
 	public partial class NoraProfileModel : ObservableObjectModel
 	{
+		private string profileName;
+		private VolumeLevelModel volume;
+		private EqualizerModel equalizer;
+		private Profile deviceProfile;
+		private string profileNameLocal;
+
 		public string ProfileName
 		{
 			get
