@@ -1,4 +1,4 @@
-// Stand-in for the device contract's profile: only the Name that the models read.
+// Stand-in for the device contract's Profile: only its Name.
 namespace Contract.Common
 {
 	public class Profile
