@@ -6,7 +6,7 @@ namespace Ixtelin.Synapse3.Model
 	public partial class NoraModel : ObservableObjectModel
 	{
 		private NoraProfileModel selectedProfile;
-		private ObservableCollection<NoraProfileModel> getProfileList;
+		private ObservableCollection<NoraProfileModel> profileList;
 
 		public NoraProfileModel SelectedProfile
 		{
@@ -25,18 +25,18 @@ namespace Ixtelin.Synapse3.Model
 		{
 			get
 			{
-				return getProfileList;
+				return profileList;
 			}
 			set
 			{
-				getProfileList = value;
+				profileList = value;
 				OnPropertyChanged<ObservableCollection<NoraProfileModel>>("GetProfileList");
 			}
 		}
 
 		public NoraModel()
 		{
-			getProfileList = new ObservableCollection<NoraProfileModel>();
+			profileList = new ObservableCollection<NoraProfileModel>();
 		}
 	}
 }
